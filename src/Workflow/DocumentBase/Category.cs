@@ -1,0 +1,7 @@
+namespace MIBERA.Workflow.DocumentBase
+{
+    public enum Category
+    {
+        Requests
+    }
+}
