@@ -1,6 +1,7 @@
 // Stand-in for Windows Workflow Foundation 3's System.Workflow.Activities.Rules, which .NET on Linux lacks:
 // a condition of a workflow's .rules resource, in the part of the RuleDefinitions XAML that MyWorkflow.rules uses.
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Workflow.ComponentModel;
@@ -12,6 +13,9 @@ namespace System.Workflow.Activities.Rules
     {
         private static readonly XNamespace Workflow = "http://schemas.microsoft.com/winfx/2006/xaml/workflow";
 
+        // Each workflow type's rules, read once.
+        private static readonly ConcurrentDictionary<Type, XDocument> RulesByType = new ConcurrentDictionary<Type, XDocument>();
+
         public string ConditionName { get; set; }
 
         // Evaluates the condition, read from the resource "<workflow type>.rules", against the workflow's properties.
@@ -21,16 +25,20 @@ namespace System.Workflow.Activities.Rules
             {
                 activity = activity.Parent;
             }
-            XDocument rules;
-            using (Stream stream = activity.GetType().Assembly.GetManifestResourceStream(activity.GetType().FullName + ".rules"))
-            {
-                rules = XDocument.Load(stream);
-            }
+            XDocument rules = RuleConditionReference.RulesByType.GetOrAdd(activity.GetType(), RuleConditionReference.LoadRules);
             XElement condition = rules.Descendants(Workflow + "RuleExpressionCondition").First(delegate(XElement candidate)
             {
                 return (string)candidate.Attribute("Name") == this.ConditionName;
             });
             return (bool)RuleConditionReference.Evaluate(condition, "Expression", activity);
+        }
+
+        private static XDocument LoadRules(Type workflowType)
+        {
+            using (Stream stream = workflowType.Assembly.GetManifestResourceStream(workflowType.FullName + ".rules"))
+            {
+                return XDocument.Load(stream);
+            }
         }
 
         // Evaluates the System.CodeDom expression that stands in the element's property of that name.
