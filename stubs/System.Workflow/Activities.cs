@@ -96,6 +96,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         public ExternalDataEventArgs(Guid instanceId)
@@ -110,7 +111,8 @@ namespace System.Workflow.Activities
     {
         internal WorkflowRuntime Runtime { get; set; }
 
-        // Hands each event of the service's [ExternalDataExchange] interfaces on to the instance that it names.
+        // Hands each event of the service's [ExternalDataExchange] interfaces on to the instance that it names;
+        // as in WF3, the event's arguments must be serializable.
         public void AddService(object service)
         {
             foreach (Type interfaceType in service.GetType().GetInterfaces())
@@ -123,6 +125,10 @@ namespace System.Workflow.Activities
                 {
                     EventHandler<ExternalDataEventArgs> deliver = delegate(object sender, ExternalDataEventArgs e)
                     {
+                        if (!e.GetType().IsSerializable)
+                        {
+                            throw new InvalidOperationException("The arguments of event " + eventInfo.Name + " are not serializable.");
+                        }
                         this.Runtime.Deliver(e.InstanceId, interfaceType, eventInfo.Name, e);
                     };
                     eventInfo.AddEventHandler(service, Delegate.CreateDelegate(eventInfo.EventHandlerType, deliver.Target, deliver.Method));
